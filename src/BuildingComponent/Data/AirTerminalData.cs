@@ -1,0 +1,28 @@
+namespace Autodesk.Workflow.BuildingComponent.Data
+{
+	using System.CodeDom.Compiler;
+	using System.Windows.Forms;
+	
+	/// <summary>
+	/// Wrapper for air terminal data. It adds no members beyond typed access to the native object.
+	/// </summary>
+	public class AirTerminalData : Autodesk.Workflow.BuildingComponent.Data.ComponentData
+	{
+		/// <summary>
+		/// The pointer is upcast to the native ComponentData type. autoDelete goes to the base
+		/// class, which handles ownership.
+		/// </summary>
+		internal unsafe AirTerminalData(global::Workflow.BuildingComponent.Data.AirTerminalData* unmanagedPointer, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool autoDelete) : 
+				base((global::Workflow.BuildingComponent.Data.ComponentData*)unmanagedPointer, autoDelete)
+		{
+		}
+		
+		internal unsafe global::Workflow.BuildingComponent.Data.AirTerminalData* GetImpObj()
+		{
+			// This is an unchecked cast of the stored handle. It relies on the constructor having
+			// received this exact native type.
+			global::Workflow.BuildingComponent.Data.AirTerminalData* returnResult = ((global::Workflow.BuildingComponent.Data.AirTerminalData*)(this.UnmanagedObject.ToPointer()));
+			return returnResult;
+		}
+	}
+}

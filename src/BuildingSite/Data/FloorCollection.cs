@@ -1,0 +1,38 @@
+using System.Collections;
+using Autodesk.Workflow.Runtime;
+
+
+namespace Autodesk.Workflow.BuildingSite.Data
+{
+   public class FloorCollection : DisposableWrapper, IEnumerable
+   {
+
+      #region IEnumerable Members
+
+      /// <summary>
+      /// Floors are enumerated over a native range pair.
+      /// </summary>
+      public virtual unsafe IEnumerator GetEnumerator()
+      {
+         // Only the raw range pair is passed; keep this collection undisposed while iterating.
+         IEnumerator retValue = new FloorCollectionEnumerator(GetImpObj());
+         return retValue;
+      }
+      #endregion
+
+      internal unsafe global::Workflow.Collections.RangePair* GetImpObj()
+      {
+         return (global::Workflow.Collections.RangePair*)UnmanagedObject.ToPointer();
+      }
+   }
+   internal partial class FloorCollectionEnumerator : IEnumerator
+   {
+      unsafe global::Workflow.Collections.RangePair* _col;
+      bool _first;
+      public unsafe FloorCollectionEnumerator(global::Workflow.Collections.RangePair* col)
+      {
+         _col = col;
+         _first = true;
+      }
+   }
+}

@@ -1,0 +1,38 @@
+using System.Collections;
+using Autodesk.Workflow.Runtime;
+
+
+namespace Autodesk.Workflow.BuildingSite.Data
+{
+   public class RoofCollection : DisposableWrapper, IEnumerable
+   {
+
+      #region IEnumerable Members
+
+      /// <summary>
+      /// Roofs are enumerated over a native span pair.
+      /// </summary>
+      public virtual unsafe IEnumerator GetEnumerator()
+      {
+         // The enumerator holds the raw span pair, so this wrapper must outlive the loop.
+         IEnumerator retValue = new RoofCollectionEnumerator(GetImpObj());
+         return retValue;
+      }
+      #endregion
+
+      internal unsafe global::Workflow.Collections.SpanPair* GetImpObj()
+      {
+         return (global::Workflow.Collections.SpanPair*)UnmanagedObject.ToPointer();
+      }
+   }
+   internal partial class RoofCollectionEnumerator : IEnumerator
+   {
+      unsafe global::Workflow.Collections.SpanPair* _col;
+      bool _first;
+      public unsafe RoofCollectionEnumerator(global::Workflow.Collections.SpanPair* col)
+      {
+         _col = col;
+         _first = true;
+      }
+   }
+}

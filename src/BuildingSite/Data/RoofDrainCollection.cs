@@ -1,0 +1,39 @@
+using System.Collections;
+using Autodesk.Workflow.Runtime;
+
+
+namespace Autodesk.Workflow.BuildingSite.Data
+{
+   public class RoofDrainCollection : DisposableWrapper, IEnumerable
+   {
+
+      #region IEnumerable Members
+
+      /// <summary>
+      /// Roof drains are enumerated over a native bounds pair.
+      /// </summary>
+      public virtual unsafe IEnumerator GetEnumerator()
+      {
+         // Only the raw bounds pair is handed over; disposing this wrapper invalidates the
+         // enumerator.
+         IEnumerator retValue = new RoofDrainCollectionEnumerator(GetImpObj());
+         return retValue;
+      }
+      #endregion
+
+      internal unsafe global::Workflow.Collections.BoundsPair* GetImpObj()
+      {
+         return (global::Workflow.Collections.BoundsPair*)UnmanagedObject.ToPointer();
+      }
+   }
+   internal partial class RoofDrainCollectionEnumerator : IEnumerator
+   {
+      unsafe global::Workflow.Collections.BoundsPair* _col;
+      bool _first;
+      public unsafe RoofDrainCollectionEnumerator(global::Workflow.Collections.BoundsPair* col)
+      {
+         _col = col;
+         _first = true;
+      }
+   }
+}

@@ -1,0 +1,38 @@
+using System.Collections;
+using Autodesk.Workflow.Runtime;
+
+
+namespace Autodesk.Workflow.Connectors
+{
+   public class ConnectorCollection : DisposableWrapper, IEnumerable
+   {
+
+      #region IEnumerable Members
+
+      /// <summary>
+      /// Each call starts a new enumeration over the native connectors.
+      /// </summary>
+      public virtual unsafe IEnumerator GetEnumerator()
+      {
+         // The enumerator stores only the raw pointer; keep this collection alive while iterating.
+         IEnumerator retValue = new ConnectorCollectionEnumerator(GetImpObj());
+         return retValue;
+      }
+      #endregion
+
+      internal unsafe global::Workflow.Connectors.ConnectorCollection* GetImpObj()
+      {
+         return (global::Workflow.Connectors.ConnectorCollection*)UnmanagedObject.ToPointer();
+      }
+   }
+   internal partial class ConnectorCollectionEnumerator : IEnumerator
+   {
+      unsafe global::Workflow.Connectors.ConnectorCollection* _col;
+      bool _first;
+      public unsafe ConnectorCollectionEnumerator(global::Workflow.Connectors.ConnectorCollection* col)
+      {
+         _col = col;
+         _first = true;
+      }
+   }
+}

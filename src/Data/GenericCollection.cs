@@ -1,0 +1,39 @@
+using System.Collections;
+using Autodesk.Workflow.Runtime;
+
+
+namespace Autodesk.Workflow.Data
+{
+   public class GenericCollection : DisposableWrapper, IEnumerable
+   {
+
+      #region IEnumerable Members
+
+      /// <summary>
+      /// Generic items are enumerated over a native link pair.
+      /// </summary>
+      public virtual unsafe IEnumerator GetEnumerator()
+      {
+         // The enumerator holds the raw link pair, so disposing this wrapper mid-loop invalidates
+         // it.
+         IEnumerator retValue = new GenericCollectionEnumerator(GetImpObj());
+         return retValue;
+      }
+      #endregion
+
+      internal unsafe global::Workflow.Collections.LinkPair* GetImpObj()
+      {
+         return (global::Workflow.Collections.LinkPair*)UnmanagedObject.ToPointer();
+      }
+   }
+   internal partial class GenericCollectionEnumerator : IEnumerator
+   {
+      unsafe global::Workflow.Collections.LinkPair* _col;
+      bool _first;
+      public unsafe GenericCollectionEnumerator(global::Workflow.Collections.LinkPair* col)
+      {
+         _col = col;
+         _first = true;
+      }
+   }
+}

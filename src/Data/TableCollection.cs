@@ -1,0 +1,37 @@
+using System.Collections;
+using Autodesk.Workflow.Runtime;
+
+namespace Autodesk.Workflow.Data
+{
+   public class TableCollection : DisposableWrapper, IEnumerable
+   {
+
+      #region IEnumerable Members
+
+      /// <summary>
+      /// Each call starts a new enumeration over the native tables.
+      /// </summary>
+      public virtual unsafe IEnumerator GetEnumerator()
+      {
+         // Only the raw pointer is passed, so this wrapper must outlive the enumerator.
+         IEnumerator retValue = new TableCollectionEnumerator(GetImpObj());
+         return retValue;
+      }
+      #endregion
+
+      internal unsafe global::Workflow.Data.TableCollection* GetImpObj()
+      {
+         return (global::Workflow.Data.TableCollection*)UnmanagedObject.ToPointer();
+      }
+   }
+   internal partial class TableCollectionEnumerator : IEnumerator
+   {
+      unsafe global::Workflow.Data.TableCollection* _col;
+      bool _first;
+      public unsafe TableCollectionEnumerator(global::Workflow.Data.TableCollection* col)
+      {
+         _col = col;
+         _first = true;
+      }
+   }
+}

@@ -1,0 +1,38 @@
+using System.Collections;
+using Autodesk.Workflow.Runtime;
+
+
+namespace Autodesk.Workflow.Representations
+{
+   public class RepresentationCollection : DisposableWrapper, IEnumerable
+   {
+
+      #region IEnumerable Members
+
+      /// <summary>
+      /// Each call starts a new enumeration over the native representations.
+      /// </summary>
+      public virtual unsafe IEnumerator GetEnumerator()
+      {
+         // The enumerator keeps the raw pointer only, so this wrapper must outlive the loop.
+         IEnumerator retValue = new RepresentationCollectionEnumerator( GetImpObj() );
+         return retValue;
+      }
+      #endregion
+
+      internal unsafe global::Workflow.Representations.RepresentationCollection* GetImpObj()
+      {
+         return (global::Workflow.Representations.RepresentationCollection*)UnmanagedObject.ToPointer();
+      }
+   }
+   internal partial class RepresentationCollectionEnumerator : IEnumerator
+   {
+      unsafe global::Workflow.Representations.RepresentationCollection* _col;
+      bool _first;
+      public unsafe RepresentationCollectionEnumerator(global::Workflow.Representations.RepresentationCollection* col)
+      {
+         _col = col;
+         _first = true;
+      }
+   }
+}

@@ -1,0 +1,39 @@
+using System.Collections;
+using Autodesk.Workflow.Runtime;
+
+namespace Autodesk.Workflow.Resources
+{
+   public class DataResourceCollection : DisposableWrapper, IEnumerable
+   {
+      #region IEnumerable Members
+
+      /// <summary>
+      /// Each call returns a fresh enumerator over the same native collection, so separate loops do
+      /// not share position.
+      /// </summary>
+      public virtual unsafe IEnumerator GetEnumerator()
+      {
+         // The enumerator stores the raw pointer, not this wrapper, so disposing the collection
+         // during enumeration leaves it pointing at freed memory.
+         IEnumerator retValue = new DataResourceCollectionEnumerator(GetImpObj());
+         return retValue;
+      }
+      #endregion
+
+
+      internal unsafe global::Workflow.Resources.DataResourceCollection* GetImpObj()
+      {
+         return (global::Workflow.Resources.DataResourceCollection*)UnmanagedObject.ToPointer();
+      }
+   }
+   internal partial class DataResourceCollectionEnumerator : IEnumerator
+   {
+      unsafe global::Workflow.Resources.DataResourceCollection* _col;
+      bool _first;
+      public unsafe DataResourceCollectionEnumerator(global::Workflow.Resources.DataResourceCollection* col)
+      {
+         _col = col;
+         _first = true;
+      }
+   }
+}
