@@ -47,5 +47,10 @@ namespace Autodesk.Workflow.BuildingComponent
       {
          return (global::Workflow.BuildingComponent.Component*)UnmanagedObject.ToPointer();
       }
+
+      // Constructor
+      internal unsafe Component(global::Workflow.BuildingComponent.Component* unmanagedPointer, bool autoDelete) : base(new System.IntPtr(unmanagedPointer), autoDelete)
+      {
+      }
    }
 }

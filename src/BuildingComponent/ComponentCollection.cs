@@ -24,6 +24,11 @@ namespace Autodesk.Workflow.BuildingComponent
 			global::Workflow.BuildingComponent.ComponentCollection* returnResult = ((global::Workflow.BuildingComponent.ComponentCollection*)(this.UnmanagedObject.ToPointer()));
 			return returnResult;
 		}
+		
+		internal unsafe ComponentCollection(global::Workflow.BuildingComponent.ComponentCollection* unmanagedPointer, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool autoDelete) : 
+				base(new System.IntPtr(unmanagedPointer), autoDelete)
+		{
+		}
 	}
 
 	/// <summary>
@@ -39,10 +44,32 @@ namespace Autodesk.Workflow.BuildingComponent
 		/// </summary>
 		private bool _first;
 		
+		private unsafe global::Workflow.BuildingComponent.Component** _cur;
+		
 		public unsafe ComponentCollectionEnumerator(global::Workflow.BuildingComponent.ComponentCollection* col)
 		{
 			// Only the pointer is copied here; the native collection is neither copied nor freed.
 			this._col = col;
+			this._first = true;
+		}
+		
+		public unsafe bool MoveNext()
+		{
+			this._cur = this._first ? this._col->Begin : this._cur + 1;
+			this._first = false;
+			return this._cur < this._col->End;
+		}
+		
+		public unsafe object Current
+		{
+			get
+			{
+				return new Component(*this._cur, false);
+			}
+		}
+		
+		public void Reset()
+		{
 			this._first = true;
 		}
 	}

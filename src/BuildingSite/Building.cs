@@ -15,5 +15,10 @@ namespace Autodesk.Workflow.BuildingSite
       {
          return (global::Workflow.BuildingSite.Building*)UnmanagedObject.ToPointer();
       }
+
+      // Constructor
+      internal unsafe Building(global::Workflow.BuildingSite.Building* unmanagedPointer, bool autoDelete) : base(new System.IntPtr(unmanagedPointer), autoDelete)
+      {
+      }
    }
 }

@@ -24,14 +24,37 @@ namespace Autodesk.Workflow.Connectors
       {
          return (global::Workflow.Connectors.ConnectorCollection*)UnmanagedObject.ToPointer();
       }
+
+      // Constructor
+      internal unsafe ConnectorCollection(global::Workflow.Connectors.ConnectorCollection* unmanagedPointer, bool autoDelete) : base(new System.IntPtr(unmanagedPointer), autoDelete)
+      {
+      }
    }
    internal partial class ConnectorCollectionEnumerator : IEnumerator
    {
       unsafe global::Workflow.Connectors.ConnectorCollection* _col;
       bool _first;
+      unsafe global::Workflow.Connectors.Connector** _cur;
       public unsafe ConnectorCollectionEnumerator(global::Workflow.Connectors.ConnectorCollection* col)
       {
          _col = col;
+         _first = true;
+      }
+
+      public unsafe bool MoveNext()
+      {
+         _cur = _first ? _col->Begin : _cur + 1;
+         _first = false;
+         return _cur < _col->End;
+      }
+
+      public unsafe object Current
+      {
+         get { return new Connector(*_cur, false); }
+      }
+
+      public void Reset()
+      {
          _first = true;
       }
    }

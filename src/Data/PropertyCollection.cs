@@ -24,14 +24,37 @@ namespace Autodesk.Workflow.Data
       {
          return (global::Workflow.Data.PropertyCollection*)UnmanagedObject.ToPointer();
       }
+
+      // Constructor
+      internal unsafe PropertyCollection(global::Workflow.Data.PropertyCollection* unmanagedPointer, bool autoDelete) : base(new System.IntPtr(unmanagedPointer), autoDelete)
+      {
+      }
    }
    internal partial class PropertyCollectionEnumerator : IEnumerator
    {
       unsafe global::Workflow.Data.PropertyCollection* _col;
       bool _first;
+      unsafe global::Workflow.Data.Property** _cur;
       public unsafe PropertyCollectionEnumerator(global::Workflow.Data.PropertyCollection* col)
       {
          _col = col;
+         _first = true;
+      }
+
+      public unsafe bool MoveNext()
+      {
+         _cur = _first ? _col->Begin : _cur + 1;
+         _first = false;
+         return _cur < _col->End;
+      }
+
+      public unsafe object Current
+      {
+         get { return new Property(*_cur, false); }
+      }
+
+      public void Reset()
+      {
          _first = true;
       }
    }

@@ -12,5 +12,10 @@ namespace Autodesk.Workflow.Graphics
          // Raw pointer into native memory; do not keep it beyond the wrapper's lifetime.
          return (global::Workflow.Graphics.GraphicsId*)UnmanagedObject.ToPointer();
       }
+
+      // Constructor
+      internal unsafe GraphicsId(global::Workflow.Graphics.GraphicsId* unmanagedPointer, bool autoDelete) : base(new System.IntPtr(unmanagedPointer), autoDelete)
+      {
+      }
    }
 }

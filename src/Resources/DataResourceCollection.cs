@@ -25,14 +25,37 @@ namespace Autodesk.Workflow.Resources
       {
          return (global::Workflow.Resources.DataResourceCollection*)UnmanagedObject.ToPointer();
       }
+
+      // Constructor
+      internal unsafe DataResourceCollection(global::Workflow.Resources.DataResourceCollection* unmanagedPointer, bool autoDelete) : base(new System.IntPtr(unmanagedPointer), autoDelete)
+      {
+      }
    }
    internal partial class DataResourceCollectionEnumerator : IEnumerator
    {
       unsafe global::Workflow.Resources.DataResourceCollection* _col;
       bool _first;
+      unsafe global::Workflow.Resources.DataResource** _cur;
       public unsafe DataResourceCollectionEnumerator(global::Workflow.Resources.DataResourceCollection* col)
       {
          _col = col;
+         _first = true;
+      }
+
+      public unsafe bool MoveNext()
+      {
+         _cur = _first ? _col->Begin : _cur + 1;
+         _first = false;
+         return _cur < _col->End;
+      }
+
+      public unsafe object Current
+      {
+         get { return new DataResource(*_cur, false); }
+      }
+
+      public void Reset()
+      {
          _first = true;
       }
    }

@@ -24,14 +24,37 @@ namespace Autodesk.Workflow.Resources
       {
          return (global::Workflow.Resources.GraphicsResourceCollection*)UnmanagedObject.ToPointer();
       }
+
+      // Constructor
+      internal unsafe GraphicsResourceCollection(global::Workflow.Resources.GraphicsResourceCollection* unmanagedPointer, bool autoDelete) : base(new System.IntPtr(unmanagedPointer), autoDelete)
+      {
+      }
    }
    internal partial class GraphicsResourceCollectionEnumerator : IEnumerator
    {
       unsafe global::Workflow.Resources.GraphicsResourceCollection* _col;
       bool _first;
+      unsafe global::Workflow.Resources.GraphicsResource** _cur;
       public unsafe GraphicsResourceCollectionEnumerator(global::Workflow.Resources.GraphicsResourceCollection* col)
       {
          _col = col;
+         _first = true;
+      }
+
+      public unsafe bool MoveNext()
+      {
+         _cur = _first ? _col->Begin : _cur + 1;
+         _first = false;
+         return _cur < _col->End;
+      }
+
+      public unsafe object Current
+      {
+         get { return new GraphicsResource(*_cur, false); }
+      }
+
+      public void Reset()
+      {
          _first = true;
       }
    }

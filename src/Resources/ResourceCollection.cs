@@ -24,14 +24,37 @@ namespace Autodesk.Workflow.Resources
       {
          return (global::Workflow.Resources.ResourceCollection*)UnmanagedObject.ToPointer();
       }
+
+      // Constructor
+      internal unsafe ResourceCollection(global::Workflow.Resources.ResourceCollection* unmanagedPointer, bool autoDelete) : base(new System.IntPtr(unmanagedPointer), autoDelete)
+      {
+      }
    }
    internal partial class ResourceCollectionEnumerator : IEnumerator
    {
       unsafe global::Workflow.Resources.ResourceCollection* _col;
       bool _first;
+      unsafe global::Workflow.Resources.Resource** _cur;
       public unsafe ResourceCollectionEnumerator(global::Workflow.Resources.ResourceCollection* col)
       {
          _col = col;
+         _first = true;
+      }
+
+      public unsafe bool MoveNext()
+      {
+         _cur = _first ? _col->Begin : _cur + 1;
+         _first = false;
+         return _cur < _col->End;
+      }
+
+      public unsafe object Current
+      {
+         get { return new Resource(*_cur, false); }
+      }
+
+      public void Reset()
+      {
          _first = true;
       }
    }

@@ -23,14 +23,37 @@ namespace Autodesk.Workflow.BuildingSite.Data
       {
          return (global::Workflow.Collections.PairHandle*)UnmanagedObject.ToPointer();
       }
+
+      // Constructor
+      internal unsafe DoorCollection(global::Workflow.Collections.PairHandle* unmanagedPointer, bool autoDelete) : base(new System.IntPtr(unmanagedPointer), autoDelete)
+      {
+      }
    }
    internal partial class DoorCollectionEnumerator : IEnumerator
    {
       unsafe global::Workflow.Collections.PairHandle* _col;
       bool _first;
+      unsafe global::Workflow.BuildingSite.Data.Door** _cur;
       public unsafe DoorCollectionEnumerator(global::Workflow.Collections.PairHandle* col)
       {
          _col = col;
+         _first = true;
+      }
+
+      public unsafe bool MoveNext()
+      {
+         _cur = _first ? _col->Begin : _cur + 1;
+         _first = false;
+         return _cur < _col->End;
+      }
+
+      public unsafe object Current
+      {
+         get { return new Door(*_cur, false); }
+      }
+
+      public void Reset()
+      {
          _first = true;
       }
    }

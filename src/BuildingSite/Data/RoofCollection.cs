@@ -24,14 +24,37 @@ namespace Autodesk.Workflow.BuildingSite.Data
       {
          return (global::Workflow.Collections.SpanPair*)UnmanagedObject.ToPointer();
       }
+
+      // Constructor
+      internal unsafe RoofCollection(global::Workflow.Collections.SpanPair* unmanagedPointer, bool autoDelete) : base(new System.IntPtr(unmanagedPointer), autoDelete)
+      {
+      }
    }
    internal partial class RoofCollectionEnumerator : IEnumerator
    {
       unsafe global::Workflow.Collections.SpanPair* _col;
       bool _first;
+      unsafe global::Workflow.BuildingSite.Data.Roof** _cur;
       public unsafe RoofCollectionEnumerator(global::Workflow.Collections.SpanPair* col)
       {
          _col = col;
+         _first = true;
+      }
+
+      public unsafe bool MoveNext()
+      {
+         _cur = _first ? _col->Begin : _cur + 1;
+         _first = false;
+         return _cur < _col->End;
+      }
+
+      public unsafe object Current
+      {
+         get { return new Roof(*_cur, false); }
+      }
+
+      public void Reset()
+      {
          _first = true;
       }
    }

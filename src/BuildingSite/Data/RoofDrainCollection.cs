@@ -25,14 +25,37 @@ namespace Autodesk.Workflow.BuildingSite.Data
       {
          return (global::Workflow.Collections.BoundsPair*)UnmanagedObject.ToPointer();
       }
+
+      // Constructor
+      internal unsafe RoofDrainCollection(global::Workflow.Collections.BoundsPair* unmanagedPointer, bool autoDelete) : base(new System.IntPtr(unmanagedPointer), autoDelete)
+      {
+      }
    }
    internal partial class RoofDrainCollectionEnumerator : IEnumerator
    {
       unsafe global::Workflow.Collections.BoundsPair* _col;
       bool _first;
+      unsafe global::Workflow.BuildingSite.Data.RoofDrain** _cur;
       public unsafe RoofDrainCollectionEnumerator(global::Workflow.Collections.BoundsPair* col)
       {
          _col = col;
+         _first = true;
+      }
+
+      public unsafe bool MoveNext()
+      {
+         _cur = _first ? _col->Begin : _cur + 1;
+         _first = false;
+         return _cur < _col->End;
+      }
+
+      public unsafe object Current
+      {
+         get { return new RoofDrain(*_cur, false); }
+      }
+
+      public void Reset()
+      {
          _first = true;
       }
    }
