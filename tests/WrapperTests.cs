@@ -67,6 +67,8 @@ public unsafe class WrapperTests
          for (int i = 0; i < exists.Length; i++)
             Assert.Equal(i == carried, exists[i](connector));
       }
+      Assert.NotEqual(BalancedPowerSpecification.PowerFactorStateValue.Leading, BalancedPowerSpecification.PowerFactorStateValue.Lagging);
+      Assert.NotEqual(UnbalancedPowerSpecification.PowerFactorStateValue.Leading, UnbalancedPowerSpecification.PowerFactorStateValue.Lagging);
    }
 
    [Fact]

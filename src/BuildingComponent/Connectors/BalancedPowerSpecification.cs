@@ -17,7 +17,7 @@ namespace Autodesk.Workflow.BuildingComponent.Connectors
 		public enum PowerFactorStateValue
 		{
 			
-			Leading = 0,
+			Leading = 1,
 			
 			Lagging = 0,
 			
